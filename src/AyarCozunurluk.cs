@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class AyarCozunurluk : MonoBehaviour
 {
+    private float originalWidth, originalHeight;
+
     public AyarCozunurluk()
     {
         // Reference size the layout was built for.
