@@ -13,8 +13,6 @@ public partial class AyarCozunurluk : MonoBehaviour
 
     void OnGUI()
     {
-        GUI.matrix = Matrix4x4.identity; //GUI'yi sıfırdan başlatmamızı sağlar
-
         // Ratios are screen size over the 800x480 layout, e.g. a 1600x960 screen gives 2 and 2; a
         // zero height gives 0.
         Vector2 resRatio = new Vector2(Screen.width / originalWidth, Screen.height / originalHeight);
